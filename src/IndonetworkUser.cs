@@ -1,0 +1,19 @@
+namespace Obsalin
+{
+	public class IndonetworkUser
+	{
+		private IndonetworkUserData userData;
+
+		public IndonetworkUserData data
+		{
+			get
+			{
+				return userData;
+			}
+			set
+			{
+				userData = value;
+			}
+		}
+	}
+}
