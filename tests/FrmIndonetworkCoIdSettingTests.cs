@@ -12,22 +12,8 @@ public class FrmIndonetworkCoIdSettingTests
 		form.Shown += (sender, e) =>
 		{
 			PropertyGrid grid = (PropertyGrid)form.Controls[0];
-			GridItem root = grid.SelectedGridItem;
-			while (root.Parent != null)
-			{
-				root = root.Parent;
-			}
-			foreach (GridItem category in root.GridItems)
-			{
-				foreach (GridItem item in category.GridItems)
-				{
-					if (item.Label == "Username")
-					{
-						grid.SelectedGridItem = item;
-						item.PropertyDescriptor.SetValue(grid.SelectedObject, "edited");
-					}
-				}
-			}
+			GridItem item = grid.SelectedGridItem.Parent.GridItems["Username"];
+			item.PropertyDescriptor.SetValue(grid.SelectedObject, "edited");
 			form.Close();
 		};
 
